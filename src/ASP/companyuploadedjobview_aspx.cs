@@ -11,7 +11,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class companyuploadedjobview_aspx : CompanyUploadedJobView, System.Web.IHttpHandler {
+    public class companyuploadedjobview_aspx : CompanyUploadedJobView, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
 
