@@ -17,6 +17,17 @@ trap stop EXIT
 trap 'exit 0' INT TERM
 
 dotnet build src -nologo -v q
+dotnet build stubs/SqlServer -nologo -v q
+
+# The SQL Server stand-in, on the port that web.config's connection string names, with a fresh
+# database made from the schema and the sample data.
+db_port=$(sed -n 's/.*Data Source=127.0.0.1,\([0-9]*\);.*/\1/p' src/web.config)
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$db_port" src/App_Data/WRLJOB.sql src/App_Data/SampleData.sql > "$run/sqlserver.log" 2>&1 &
+pids+=($!)
+until grep -q listening "$run/sqlserver.log"; do
+    kill -0 "${pids[-1]}" || { cat "$run/sqlserver.log"; exit 1; }
+    sleep 0.2
+done
 
 fastcgi-mono-server4 /applications=/:"$root/src/" /socket=tcp:127.0.0.1:$fastcgi_port > "$run/fastcgi.log" 2>&1 &
 pids+=($!)
