@@ -7,6 +7,7 @@ root=$PWD
 port=${PORT:-8080}
 fastcgi_port=${FASTCGI_PORT:-9000}
 run=$(mktemp -d)
+chmod 755 "$run"   # nginx's workers keep large request bodies there
 pids=()
 stop() {
     for pid in "${pids[@]}"; do kill "$pid" 2>/dev/null || true; done
