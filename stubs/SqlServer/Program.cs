@@ -62,7 +62,7 @@ class Procedure
     /// <summary>CREATE PROCEDURE name @param type, ... AS statement; ...; or null for any other batch.</summary>
     public static Procedure Parse(string batch)
     {
-        var match = Regex.Match(batch, @"^\s*CREATE\s+PROC(?:EDURE)?\s+(?:dbo\.)?\[?(\w+)\]?[\s\S]*?\bAS\b([\s\S]*)$", RegexOptions.IgnoreCase);
+        var match = Regex.Match(batch, @"^(?:\s*--.*\n)*\s*CREATE\s+PROC(?:EDURE)?\s+(?:dbo\.)?\[?(\w+)\]?[\s\S]*?\bAS\b([\s\S]*)$", RegexOptions.IgnoreCase);
         if (!match.Success)
             return null;
         return new Procedure
