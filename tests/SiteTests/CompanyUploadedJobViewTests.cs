@@ -90,27 +90,21 @@ public class CompanyUploadedJobViewTests
     [Fact]
     public async Task ActivateGoesToPaymentForThatJob()
     {
-        var browser = await SignedIn("C1001");
-        string html = await Open(browser);
-        var response = await browser.PostBack(html, Target(Rows(html)["J1003"], "lnkJobActive"));
+        var response = await ClickRowLink(await SignedIn("C1001"), "J1003", "lnkJobActive");
         Assert.EndsWith("/PaymentMode.aspx?id=C1001&mode=ju&jid=J1003", Browser.Location(response));
     }
 
     [Fact]
     public async Task MakeHotJobGoesToHotJobPayment()
     {
-        var browser = await SignedIn("C1001");
-        string html = await Open(browser);
-        var response = await browser.PostBack(html, Target(Rows(html)["J1002"], "lnkMakeHotJob"));
+        var response = await ClickRowLink(await SignedIn("C1001"), "J1002", "lnkMakeHotJob");
         Assert.EndsWith("/PaymentMode.aspx?id=C1001&mode=ju&jid=J1002&pre=1&jobtype=1", Browser.Location(response));
     }
 
     [Fact]
     public async Task EditOfAnActiveJobOpensTheUpdatePage()
     {
-        var browser = await SignedIn("C1001");
-        string html = await Open(browser);
-        var response = await browser.PostBack(html, Target(Rows(html)["J1001"], "lnkEdit"));
+        var response = await ClickRowLink(await SignedIn("C1001"), "J1001", "lnkEdit");
         Assert.EndsWith("/CompanyUpdateJob.aspx?JobID=J1001&jtype=Hot Job", Browser.Location(response));
     }
 
@@ -120,8 +114,7 @@ public class CompanyUploadedJobViewTests
         var browser = await SignedIn("C1001");
         foreach (string job in new[] { "J1003", "J1005" })   // inactive; active past its expiry date
         {
-            string html = await Open(browser);
-            var response = await browser.PostBack(html, Target(Rows(html)[job], "lnkEdit"));
+            var response = await ClickRowLink(browser, job, "lnkEdit");
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Equal(job + " is inactive.Pay for Activating this job.", Text(await response.Content.ReadAsStringAsync(), "Label3"));
         }
@@ -140,6 +133,13 @@ public class CompanyUploadedJobViewTests
         var page = await browser.Get(Page);
         Assert.Equal(HttpStatusCode.OK, page.StatusCode);
         return await page.Content.ReadAsStringAsync();
+    }
+
+    /// <summary>Opens the page and clicks the link of that job's row.</summary>
+    static async Task<HttpResponseMessage> ClickRowLink(Browser browser, string job, string link)
+    {
+        string html = await Open(browser);
+        return await browser.PostBack(html, Target(Rows(html)[job], link));
     }
 
     /// <summary>The grid's rows by job ID: each from its status label up to the next row's.</summary>
