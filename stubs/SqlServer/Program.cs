@@ -95,13 +95,7 @@ class Session(TcpClient client, SqliteConnection db, Dictionary<string, Procedur
             {
                 while (true)
                 {
-                    var (type, status, message) = Receive();
-                    if ((status & 0x08) != 0 && transaction != 0)
-                    {
-                        // Reset of a pooled connection: like SQL Server, drop what was left open.
-                        new SqliteCommand("ROLLBACK", db).ExecuteNonQuery();
-                        transaction = 0;
-                    }
+                    var (type, message) = Receive();
                     var reply = new MemoryStream();
                     var w = new BinaryWriter(reply, Encoding.Unicode);
                     switch (type)
@@ -126,23 +120,18 @@ class Session(TcpClient client, SqliteConnection db, Dictionary<string, Procedur
 
     // ---- packets ----
 
-    (byte Type, byte Status, byte[] Message) Receive()
+    (byte Type, byte[] Message) Receive()
     {
         var message = new MemoryStream();
         var header = new byte[8];
-        byte type, status, first = 0;
         do
         {
             stream.ReadExactly(header);
-            type = header[0];
-            status = header[1];
-            if (message.Length == 0)
-                first = status;
             var payload = new byte[(header[2] << 8 | header[3]) - 8];
             stream.ReadExactly(payload);
             message.Write(payload);
-        } while ((status & 0x01) == 0);
-        return (type, first, message.ToArray());
+        } while ((header[1] & 0x01) == 0);   // end of message
+        return (header[0], message.ToArray());
     }
 
     void Send(byte[] message)
