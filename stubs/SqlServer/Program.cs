@@ -62,7 +62,7 @@ class Procedure
     /// <summary>CREATE PROCEDURE name @param type, ... AS statement; ...; or null for any other batch.</summary>
     public static Procedure Parse(string batch)
     {
-        var match = Regex.Match(batch, @"^(?:\s*--.*\n)*\s*CREATE\s+PROC(?:EDURE)?\s+(?:dbo\.)?\[?(\w+)\]?[\s\S]*?\bAS\b([\s\S]*)$", RegexOptions.IgnoreCase);
+        var match = Regex.Match(batch, @"^(?:\s*--.*\n)*\s*CREATE\s+PROCEDURE\s+(\w+)[\s\S]*?\bAS\b([\s\S]*)$", RegexOptions.IgnoreCase);
         if (!match.Success)
             return null;
         return new Procedure
@@ -360,26 +360,19 @@ class Session(TcpClient client, SqliteConnection db, Dictionary<string, Procedur
         return reader.RecordsAffected;
     }
 
-    /// <summary>A parameter's TYPE_INFO and value: integers and (n)char/(n)varchar strings.</summary>
+    /// <summary>A parameter's TYPE_INFO and value: the page sends nvarchar and varchar strings.</summary>
     static object ReadValue(BinaryReader r)
     {
         byte type = r.ReadByte();
-        switch (type)
-        {
-            case 0x26:   // INTN
-                r.ReadByte();
-                return r.ReadByte() switch { 0 => null, 1 => (long)r.ReadByte(), 2 => (long)r.ReadInt16(), 4 => (long)r.ReadInt32(), _ => r.ReadInt64() };
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF:   // NVARCHAR, NCHAR, VARCHAR, CHAR
-                r.ReadUInt16();
-                r.ReadBytes(5);
-                ushort length = r.ReadUInt16();
-                if (length == 0xFFFF)
-                    return null;
-                var bytes = r.ReadBytes(length);
-                return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(bytes) : Encoding.Latin1.GetString(bytes);
-            default:
-                throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported.");
-        }
+        if (type != 0xE7 && type != 0xA7)
+            throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported.");
+        r.ReadUInt16();   // maximum length
+        r.ReadBytes(5);   // collation
+        ushort length = r.ReadUInt16();
+        if (length == 0xFFFF)
+            return null;
+        var bytes = r.ReadBytes(length);
+        return type == 0xE7 ? Encoding.Unicode.GetString(bytes) : Encoding.Latin1.GetString(bytes);
     }
 
     // ---- tokens ----
