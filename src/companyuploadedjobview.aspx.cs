@@ -188,14 +188,14 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
         catch (Exception ex)
         {
             Response.Write(ex.Message);
-            trans.Rollback();
+            trans?.Rollback();
         }
         finally
         {
             Connection.Close();
             Connection.Dispose();
-            trans.Dispose();
-            com.Dispose();
+            trans?.Dispose();
+            com?.Dispose();
         }
 
     }
@@ -296,7 +296,7 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                trans?.Rollback();
                 Label3.Text = ex.Message.ToString();
             }
             finally
@@ -304,8 +304,8 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
 
                 Connection.Close();
                 Connection.Dispose();
-                com.Dispose();
-                trans.Dispose();
+                com?.Dispose();
+                trans?.Dispose();
             }
             
         }
