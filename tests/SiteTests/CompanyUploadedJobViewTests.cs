@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -119,6 +120,25 @@ public class CompanyUploadedJobViewTests
             Assert.Equal(job + " is inactive.Pay for Activating this job.", Text(await response.Content.ReadAsStringAsync(), "Label3"));
         }
         Assert.Equal("Inactive", Text(Rows(await Open(browser))["J1005"], "lblJobStatus"));
+    }
+
+    /// <summary>
+    /// Run last and alone by test.sh, which hands it the SQL Server stand-in's PID: the database
+    /// stops between opening the page and clicking Edit.
+    /// </summary>
+    [Fact, Trait("Category", "DatabaseDown")]
+    public async Task PageAndEditShowTheErrorWhenTheDatabaseIsDown()
+    {
+        var browser = await SignedIn("C1001");
+        string html = await Open(browser);
+        var database = Process.GetProcessById(int.Parse(Environment.GetEnvironmentVariable("SQLSERVER_PID")));
+        database.Kill();
+        database.WaitForExit();
+
+        await Open(browser);
+        var edit = await browser.PostBack(html, Target(Rows(html)["J1001"], "lnkEdit"));
+        Assert.Equal(HttpStatusCode.OK, edit.StatusCode);
+        Assert.NotEmpty(Text(await edit.Content.ReadAsStringAsync(), "Label3"));
     }
 
     static async Task<Browser> SignedIn(string comuid)
