@@ -168,8 +168,7 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
             if (ImgUrl != "No Logo Uploaded")
             {
                 trans.Commit();
-                string ImagePath = ImgUrl;
-                ImgComLogo.ImageUrl = ImagePath;
+                ImgComLogo.ImageUrl = ImgUrl;
                 ImgComLogo.Visible = true;
             }
             else
@@ -218,7 +217,7 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
            
             // The job ID is read from the bound label of the clicked row, found through the
             // LinkButton's NamingContainer, so it matches the row on the current page.
-            Response.Redirect("PaymentMode.aspx?id="+Session["comuid"].ToString()+"&mode=ju&jid="+Jobid.Text+"", true);
+            Response.Redirect("PaymentMode.aspx?id="+Session["comuid"].ToString()+"&mode=ju&jid="+Jobid.Text, true);
            
         }
         else if (e.CommandName == "MakeHotJob")
@@ -256,8 +255,6 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
                 Connection.Open();
                 trans = Connection.BeginTransaction();
 
-                para = new SqlParameter();
-
                 com = new SqlCommand("JobExpiration", Connection);
                 com.CommandType = CommandType.StoredProcedure;
                 com.Transaction = trans;
@@ -287,17 +284,17 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
                     // Runs after this rewrite, so jtype carries the displayed text ("Hot Job" or
                     // "General Job") rather than "1"/"0", because the grid is rebound on every
                     // load.
-                    Response.Redirect("CompanyUpdateJob.aspx?JobID=" + Jobid.Text + "&jtype="+lblhjob.Text+"",true);
+                    Response.Redirect("CompanyUpdateJob.aspx?JobID=" + Jobid.Text + "&jtype="+lblhjob.Text,true);
                 }
             }
             catch (System.Threading.ThreadAbortException trExc)
             {
-                Label3.Text = trExc.Message.ToString();
+                Label3.Text = trExc.Message;
             }
             catch (Exception ex)
             {
                 trans?.Rollback();
-                Label3.Text = ex.Message.ToString();
+                Label3.Text = ex.Message;
             }
             finally
             {
