@@ -211,8 +211,8 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
         if (e.CommandName == "ActivateJob")
         {
             GridViewRow row = (GridViewRow)((LinkButton)e.CommandSource).NamingContainer;
-            int ri = row.RowIndex;
-            Label Jobid = (Label)GridView2.Rows[ri].Cells[0].FindControl("lblJobID");
+            int rowIndex = row.RowIndex;
+            Label Jobid = (Label)GridView2.Rows[rowIndex].Cells[0].FindControl("lblJobID");
 
            
             // The job ID is read from the bound label of the clicked row, found through the
@@ -223,8 +223,8 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
         else if (e.CommandName == "MakeHotJob")
         {
             GridViewRow row = (GridViewRow)((LinkButton)e.CommandSource).NamingContainer;
-            int ri = row.RowIndex;
-            Label Jobid = (Label)GridView2.Rows[ri].Cells[0].FindControl("lblJobID");
+            int rowIndex = row.RowIndex;
+            Label Jobid = (Label)GridView2.Rows[rowIndex].Cells[0].FindControl("lblJobID");
 
 
             // Same payment page as activation; pre=1 and jobtype=1 select the hot-job payment for
@@ -235,9 +235,9 @@ public partial class CompanyUploadedJobView : System.Web.UI.Page
         else if (e.CommandName == "EditJob")
         {
             GridViewRow row = (GridViewRow)((LinkButton)e.CommandSource).NamingContainer;
-            int ri = row.RowIndex;
-            Label Jobid = (Label)GridView2.Rows[ri].Cells[0].FindControl("lblJobID");
-            Label lblhjob = (Label)GridView2.Rows[ri].Cells[0].FindControl("lblHotJob");
+            int rowIndex = row.RowIndex;
+            Label Jobid = (Label)GridView2.Rows[rowIndex].Cells[0].FindControl("lblJobID");
+            Label lblhjob = (Label)GridView2.Rows[rowIndex].Cells[0].FindControl("lblHotJob");
 
          
             string result="";
